@@ -1,0 +1,28 @@
+// Stand-in for Unity, its UI and DOTween, with only what this code calls.
+namespace UnityEngine
+{
+    public class GameObject
+    {
+        public bool activeSelf = true;
+
+        public void SetActive(bool value)
+        {
+            activeSelf = value;
+        }
+    }
+
+    public class MonoBehaviour
+    {
+        public GameObject gameObject;
+    }
+
+    public struct Vector2
+    {
+        public float x;
+        public float y;
+    }
+}
+
+namespace UnityEngine.UI { }
+
+namespace DG.Tweening { }

@@ -3,7 +3,7 @@ using System.Reflection;
 using UnityEngine;
 using Utils1.Enums;
 
-// Does Unity's part: wake the component once, as Unity does.
+// Unity's part: wake the component once.
 var inventory = new InteractableSelecterInventory { gameObject = new GameObject() };
 typeof(InteractableSelecterInventory).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(inventory, null);
 Console.WriteLine("Inventory shown: " + inventory.gameObject.activeSelf);

@@ -21,6 +21,10 @@ namespace UnityEngine
     }
 }
 
-namespace UnityEngine.UI { }
+namespace UnityEngine.UI
+{
+}
 
-namespace DG.Tweening { }
+namespace DG.Tweening
+{
+}
